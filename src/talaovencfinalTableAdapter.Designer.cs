@@ -5,6 +5,204 @@ namespace ObneTix.DataSetFolhaSalarioTableAdapters {
     
     public partial class talaovencfinalTableAdapter : global::System.ComponentModel.Component {
 
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+        
+        private global::System.Data.SqlClient.SqlConnection _connection;
+        
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        // The columns after talID, in the order of the SELECT and of the command parameters:
+        // name, type, and whether the column allows nulls.
+        private static readonly (string Name, global::System.Data.SqlDbType Type, bool AllowDBNull)[] _columns = new (string, global::System.Data.SqlDbType, bool)[] {
+                ("batchNo", global::System.Data.SqlDbType.NVarChar, false),
+                ("Pers_ID", global::System.Data.SqlDbType.Int, false),
+                ("Nome", global::System.Data.SqlDbType.NVarChar, false),
+                ("EstadoCivil", global::System.Data.SqlDbType.NVarChar, false),
+                ("Codigo", global::System.Data.SqlDbType.NVarChar, false),
+                ("Funcoes", global::System.Data.SqlDbType.NVarChar, true),
+                ("Equipa", global::System.Data.SqlDbType.NVarChar, true),
+                ("ChefeEquipa", global::System.Data.SqlDbType.NVarChar, false),
+                ("Bruto", global::System.Data.SqlDbType.NVarChar, false),
+                ("Salary13", global::System.Data.SqlDbType.NVarChar, false),
+                ("Moeda", global::System.Data.SqlDbType.NVarChar, false),
+                ("Cambio", global::System.Data.SqlDbType.NVarChar, false),
+                ("Mes", global::System.Data.SqlDbType.TinyInt, false),
+                ("Ano", global::System.Data.SqlDbType.Int, false),
+                ("Categoria", global::System.Data.SqlDbType.NVarChar, true),
+                ("Nivel", global::System.Data.SqlDbType.NVarChar, true),
+                ("Sector", global::System.Data.SqlDbType.NVarChar, true),
+                ("NoFaltas", global::System.Data.SqlDbType.TinyInt, false),
+                ("Presencas", global::System.Data.SqlDbType.TinyInt, false),
+                ("HorasTrab", global::System.Data.SqlDbType.Int, false),
+                ("Horas_A", global::System.Data.SqlDbType.NVarChar, false),
+                ("Horas_B", global::System.Data.SqlDbType.NVarChar, false),
+                ("HorasExtra", global::System.Data.SqlDbType.NVarChar, false),
+                ("Ferias", global::System.Data.SqlDbType.NVarChar, false),
+                ("Premios", global::System.Data.SqlDbType.NVarChar, false),
+                ("BonusSujINSS", global::System.Data.SqlDbType.NVarChar, false),
+                ("PerDiem", global::System.Data.SqlDbType.NVarChar, false),
+                ("IndemND", global::System.Data.SqlDbType.NVarChar, false),
+                ("IndemD", global::System.Data.SqlDbType.NVarChar, false),
+                ("Faltas", global::System.Data.SqlDbType.NVarChar, false),
+                ("Subsidios", global::System.Data.SqlDbType.NVarChar, false),
+                ("FPT", global::System.Data.SqlDbType.NVarChar, false),
+                ("Descontos", global::System.Data.SqlDbType.NVarChar, false),
+                ("IRPS", global::System.Data.SqlDbType.NVarChar, false),
+                ("Tbl_IRPS", global::System.Data.SqlDbType.NVarChar, true),
+                ("Indx_IRPS", global::System.Data.SqlDbType.NVarChar, true),
+                ("INSS", global::System.Data.SqlDbType.NVarChar, false),
+                ("INSS4", global::System.Data.SqlDbType.NVarChar, false),
+                ("Liquido", global::System.Data.SqlDbType.NVarChar, false),
+                ("LiquidoRnd", global::System.Data.SqlDbType.NVarChar, false),
+                ("TipoPagamento", global::System.Data.SqlDbType.NVarChar, false),
+                ("DataTrans", global::System.Data.SqlDbType.DateTime, true),
+                ("NoCheque", global::System.Data.SqlDbType.NVarChar, true),
+                ("Banco", global::System.Data.SqlDbType.NVarChar, true),
+                ("Conta", global::System.Data.SqlDbType.NVarChar, true),
+                ("Responsavel", global::System.Data.SqlDbType.NVarChar, false),
+                ("Data", global::System.Data.SqlDbType.DateTime, false),
+                ("TS", global::System.Data.SqlDbType.NVarChar, true),
+                ("Deduct1", global::System.Data.SqlDbType.NVarChar, false),
+                ("Deduct2", global::System.Data.SqlDbType.NVarChar, false),
+                ("Deduct3", global::System.Data.SqlDbType.NVarChar, false),
+                ("Deduct4", global::System.Data.SqlDbType.NVarChar, false),
+                ("Deduct5", global::System.Data.SqlDbType.NVarChar, false),
+                ("Quadro", global::System.Data.SqlDbType.NVarChar, false),
+                ("AreaFiscal", global::System.Data.SqlDbType.NVarChar, true),
+                ("AreaINSS", global::System.Data.SqlDbType.NVarChar, true),
+                ("Departamento", global::System.Data.SqlDbType.NVarChar, true),
+                ("Orcamento", global::System.Data.SqlDbType.NVarChar, true),
+                ("Funcao", global::System.Data.SqlDbType.NVarChar, true),
+                ("Empresa", global::System.Data.SqlDbType.NVarChar, true),
+                ("Medicamentos", global::System.Data.SqlDbType.NVarChar, false),
+                ("Analitico", global::System.Data.SqlDbType.NVarChar, true),
+                ("Insurance", global::System.Data.SqlDbType.NVarChar, false),
+                ("acccod", global::System.Data.SqlDbType.NVarChar, true),
+                ("saccod", global::System.Data.SqlDbType.NVarChar, true),
+                ("xxCod", global::System.Data.SqlDbType.Int, false),
+                ("BonusSujIRPS", global::System.Data.SqlDbType.NVarChar, false),
+                ("DeductSujINSS", global::System.Data.SqlDbType.NVarChar, false),
+                ("DeductSujIRPS", global::System.Data.SqlDbType.NVarChar, false),
+                ("SalSujINSS", global::System.Data.SqlDbType.NVarChar, false),
+                ("SalSujIRPS", global::System.Data.SqlDbType.NVarChar, false),
+                ("Grade", global::System.Data.SqlDbType.NVarChar, true),
+                ("Escalao", global::System.Data.SqlDbType.NVarChar, true),
+                ("Pension", global::System.Data.SqlDbType.NVarChar, false),
+        };
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public talaovencfinalTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        protected global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            string names = "";
+            string values = "";
+            string set = "";
+            string where = "([talID] = @Original_talID)";
+            foreach ((string Name, global::System.Data.SqlDbType Type, bool AllowDBNull) column in _columns) {
+                names += ", [" + column.Name + "]";
+                values += ", @" + column.Name;
+                set += ", [" + column.Name + "] = @" + column.Name;
+                if (column.AllowDBNull) {
+                    where += " AND ((@IsNull_" + column.Name + " = 1 AND [" + column.Name + "] IS NULL) OR ([" + column.Name + "] = @Original_" + column.Name + "))";
+                }
+                else {
+                    where += " AND ([" + column.Name + "] = @Original_" + column.Name + ")";
+                }
+            }
+            this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [dbo].[talaovencfinal] WHERE (" + where + ")";
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            AddOriginalParameters(this._adapter.DeleteCommand);
+            this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [dbo].[talaovencfinal] (" + names.Substring(2) + ") VALUES (" + values.Substring(2) + ");\r\n"
+                + "SELECT talID, " + names.Substring(2).Replace("[", "").Replace("]", "") + " FROM talaovencfinal WHERE (talID = SCOPE_IDENTITY())";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            AddCurrentParameters(this._adapter.InsertCommand);
+            this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [dbo].[talaovencfinal] SET " + set.Substring(2) + " WHERE (" + where + ")";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            AddCurrentParameters(this._adapter.UpdateCommand);
+            AddOriginalParameters(this._adapter.UpdateCommand);
+        }
+        
+        // The new values, one parameter a column, taken from the row's current version.
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        private static void AddCurrentParameters(global::System.Data.SqlClient.SqlCommand command) {
+            foreach ((string Name, global::System.Data.SqlDbType Type, bool AllowDBNull) column in _columns) {
+                command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@" + column.Name, column.Type, 0, global::System.Data.ParameterDirection.Input, 0, 0, column.Name, global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            }
+        }
+        
+        // The original values that the record must still hold: talID, then each column, a column
+        // that allows nulls preceded by its IsNull_ flag (1 when the original value is null).
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        private static void AddOriginalParameters(global::System.Data.SqlClient.SqlCommand command) {
+            command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_talID", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "talID", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            foreach ((string Name, global::System.Data.SqlDbType Type, bool AllowDBNull) column in _columns) {
+                if (column.AllowDBNull) {
+                    command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@IsNull_" + column.Name, global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, column.Name, global::System.Data.DataRowVersion.Original, true, null, "", "", ""));
+                }
+                command.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_" + column.Name, column.Type, 0, global::System.Data.ParameterDirection.Input, 0, 0, column.Name, global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
+            }
+        }
+        
         /// <summary>
         ///Insert a row into the data table using the connection and the values provided.
         ///</summary>
