@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using ObneTix;
 using ObneTix.DataSetFolhaSalarioTableAdapters;
@@ -26,9 +25,8 @@ namespace ObneTix.Tests
         [InlineData("Delete", 75, "Original_Codigo")]
         public void NullForAColumnThatAllowsNoneStopsTheCall(string method, int count, string nullParameter)
         {
-            var call = typeof(talaovencfinalTableAdapter).GetMethods().Single(m => m.Name == method && m.GetParameters().Length == count);
-            var args = call.GetParameters().Select(p => p.Name == nullParameter ? null : Records.Value(p.Name, p.ParameterType, 1)).ToArray();
-            var error = Assert.Throws<TargetInvocationException>(() => call.Invoke(new talaovencfinalTableAdapter(), args));
+            var error = Assert.Throws<TargetInvocationException>(() =>
+                Records.Call(new talaovencfinalTableAdapter(), method, count, (name, type) => name == nullParameter ? null : Records.Value(name, type, 1)));
             Assert.Equal(nullParameter, Assert.IsType<ArgumentNullException>(error.InnerException).ParamName);
         }
     }
