@@ -41,10 +41,10 @@ namespace ObneTix.DataSetFolhaSalarioTableAdapters {
 FROM            talaovencfinal
 WHERE        (batchNo = @batchNo)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            // The batch number is an input parameter limited to 10 characters. SqlClient cuts a
-            // longer value down to that size before sending it, so an overlong batch number is
-            // matched on its first 10 characters only.
-            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@batchNo", global::System.Data.SqlDbType.NVarChar, 10, global::System.Data.ParameterDirection.Input, 0, 0, "batchNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
+            // The batch number is an input parameter sized by its value. SqlClient cuts a value
+            // down to a fixed size before sending it, so with one a longer batch number would
+            // match a batch of its first characters.
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@batchNo", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "batchNo", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
         /// <summary>

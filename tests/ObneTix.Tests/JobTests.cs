@@ -45,6 +45,9 @@ namespace ObneTix.Tests
             Records.Insert(adapter, batch, 1);
             Assert.Equal(batch, Assert.Single(adapter.GetData(batch).Rows.Cast<DataRow>())["batchNo"]);
             Assert.Empty(adapter.GetData(StandIn.NewBatch()).Rows);
+            var full = batch.PadRight(10, 'x');
+            Records.Insert(adapter, full, 2);
+            Assert.Empty(adapter.GetData(full + "1").Rows);
         }
 
         [Theory]
